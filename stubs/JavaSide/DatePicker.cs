@@ -1,0 +1,5 @@
+namespace StandIn.JavaSide {
+	public static class DatePicker {
+		internal static void Register () {}
+	}
+}
