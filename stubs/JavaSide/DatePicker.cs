@@ -69,7 +69,11 @@ namespace StandIn.JavaSide {
 		static void DefineSelectors ()
 		{
 			Jvm.Define (Pkg + "DateSelector", null, "android/os/Parcelable");
-			var single = Jvm.Define (Pkg + "SingleDateSelector", "java/lang/Object", Pkg + "DateSelector");
+			// What both selectors do alike: the text input's format and the error it left.
+			JClass DefineSelector (string name) => Jvm.Define (Pkg + name, "java/lang/Object", Pkg + "DateSelector")
+				.Def ("getError.()Ljava/lang/String;", (s, a) => F (s, "error") is string e ? new JString (e) : null)
+				.Def ("setTextInputFormat.(Ljava/text/SimpleDateFormat;)V", (s, a) => s!.Fields ["format"] = a [0]);
+			var single = DefineSelector ("SingleDateSelector");
 			single.Def ("getSelection.()Ljava/lang/Object;", (s, a) => J (s, "day"))
 				.Def ("setSelection.(Ljava/lang/Object;)V", (s, a) => s!.Fields ["day"] = a [0] as JLong)
 				.Def ("select.(J)V", (s, a) => s!.Fields ["day"] = new JLong ((long) a [0]!))
@@ -82,8 +86,6 @@ namespace StandIn.JavaSide {
 					new JString (Text (SelectedDate) + ": " + (Day (J (s, "day")) is long d ? Date (d) : "none")))
 				.Def ("getDefaultTitleResId.()I", (s, a) => SelectDate)
 				.Def ("getDefaultThemeResId.(Landroid/content/Context;)I", (s, a) => CalendarTheme)
-				.Def ("getError.()Ljava/lang/String;", (s, a) => F (s, "error") is string e ? new JString (e) : null)
-				.Def ("setTextInputFormat.(Ljava/text/SimpleDateFormat;)V", (s, a) => s!.Fields ["format"] = a [0])
 				.Def ("onCreateTextInputView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;Lcom/google/android/material/datepicker/CalendarConstraints;Lcom/google/android/material/datepicker/OnSelectionChangedListener;)Landroid/view/View;", (s, a) => {
 					var root = new JViewGroup ();
 					var field = Field (root, Format (s!).Pattern, text => {
@@ -98,7 +100,7 @@ namespace StandIn.JavaSide {
 				.Def ("writeToParcel.(Landroid/os/Parcel;I)V", (s, a) => { ((JParcel) a [0]!).Write (Day (J (s, "day"))); return null; });
 
 			JObject? Range (JObject? s) => J (s, "start") == null && J (s, "end") == null ? null : new JPair (J (s, "start"), J (s, "end"));
-			var range = Jvm.Define (Pkg + "RangeDateSelector", "java/lang/Object", Pkg + "DateSelector");
+			var range = DefineSelector ("RangeDateSelector");
 			range.Def ("getSelection.()Ljava/lang/Object;", (s, a) => new JPair (J (s, "start"), J (s, "end")))
 				.Def ("setSelection.(Ljava/lang/Object;)V", (s, a) => {
 					var p = (JPair?) a [0];
@@ -125,8 +127,6 @@ namespace StandIn.JavaSide {
 					new JString (Text (SelectedRange) + ": " + Lang.Text ((JObject?) Jvm.Call (s, "getSelectionDisplayString.(Landroid/content/Context;)Ljava/lang/String;", a [0]))))
 				.Def ("getDefaultTitleResId.()I", (s, a) => SelectDates)
 				.Def ("getDefaultThemeResId.(Landroid/content/Context;)I", (s, a) => FullscreenTheme)
-				.Def ("getError.()Ljava/lang/String;", (s, a) => F (s, "error") is string e ? new JString (e) : null)
-				.Def ("setTextInputFormat.(Ljava/text/SimpleDateFormat;)V", (s, a) => s!.Fields ["format"] = a [0])
 				.Def ("onCreateTextInputView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;Lcom/google/android/material/datepicker/CalendarConstraints;Lcom/google/android/material/datepicker/OnSelectionChangedListener;)Landroid/view/View;", (s, a) => {
 					var root = new JViewGroup ();
 					JEditText? start = null, end = null;

@@ -155,9 +155,6 @@ namespace StandIn {
 			throw new InvalidOperationException ($"JNI ERROR: use of deleted or invalid reference 0x{handle.ToInt64 ():x}");
 		}
 
-		/// <summary>How many references are alive; a leak shows as a number that keeps growing.</summary>
-		public static int ReferenceCount { get { lock (gate) return refs.Count; } }
-
 		public static IntPtr MethodId (JClass c, string name, string signature)
 		{
 			var key = name + "." + signature;
