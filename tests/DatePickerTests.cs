@@ -127,6 +127,8 @@ public class DatePickerTests {
 		((EditText) ((ViewGroup) text.GetChildAt (1)!).GetChildAt (0)!).Text = "16.03.2026";
 		Assert.Equal (Ms (2026, 3, 16), Long (typed.Selection));
 		Assert.Equal ("OK", text.FindViewWithTag ("CONFIRM_BUTTON_TAG")!.ContentDescription);
+		var year = Show (MaterialDatePicker.Builder.DatePicker ().SetSelection (Day (2026, 3, 16)).SetInputMode (1).SetTextInputFormat (new SimpleDateFormat ("d/M/y")).Build ());
+		Assert.Equal ("16/3/2026", ((EditText) ((ViewGroup) year.GetChildAt (1)!).GetChildAt (0)!).Text);
 	}
 
 	[Fact]
@@ -144,6 +146,10 @@ public class DatePickerTests {
 		Tap (root, Day (2026, 3, 2));
 		Assert.Null (((Pair) picker.Selection).Second);
 		Assert.Equal ("Select dates", MaterialDatePicker.Builder.DateRangePicker ().Build ().HeaderText);
+		var typed = MaterialDatePicker.Builder.DateRangePicker ().SetSelection (new Pair (Day (2026, 3, 5), Day (2026, 3, 9))).SetInputMode (1).Build ();
+		((EditText) ((ViewGroup) Show (typed).GetChildAt (1)!).GetChildAt (0)!).Text = "03/02/2026";
+		range = (Pair) typed.Selection;
+		Assert.Equal ((Ms (2026, 3, 2), Ms (2026, 3, 9)), (Long (range.First), Long (range.Second)));
 	}
 
 	[Fact]
@@ -265,6 +271,8 @@ public class DatePickerTests {
 		Assert.False (root.FindViewWithTag ("CONFIRM_BUTTON_TAG")!.Enabled);
 		field.Text = "12/24/2026";
 		Assert.True (root.FindViewWithTag ("CONFIRM_BUTTON_TAG")!.Enabled);
+		field.Text = "1/5/2026";
+		Assert.Equal (Ms (2026, 1, 5), Long (typed.Selection));
 	}
 
 	[Fact]

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace StandIn {
 	public sealed class JColors : JObject {
@@ -56,10 +57,13 @@ namespace StandIn {
 	public sealed class JDateFormat : JObject {
 		public readonly string Pattern;
 		public JDateFormat (string pattern) : base (Jvm.FindClass ("java/text/SimpleDateFormat")) { Pattern = pattern; }
-		public string Format (long utcMs) => DateTimeOffset.FromUnixTimeMilliseconds (utcMs).UtcDateTime.ToString (Pattern, CultureInfo.InvariantCulture);
+		public string Format (long utcMs) => DateTimeOffset.FromUnixTimeMilliseconds (utcMs).UtcDateTime.ToString (Net (Pattern), CultureInfo.InvariantCulture);
+		// Like Java, numbers parse with one digit or more ("1/5/2026" in "MM/dd/yyyy").
 		public long? Parse (string text) =>
-			DateTime.TryParseExact (text, Pattern, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var d)
+			DateTime.TryParseExact (text, Regex.Replace (Regex.Replace (Net (Pattern), "(?<!M)MM?(?!M)", "M"), "(?<!d)dd?(?!d)", "d"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var d)
 				? new DateTimeOffset (d.Date, TimeSpan.Zero).ToUnixTimeMilliseconds () : null;
+		// Java's "y" run, but for "yy", is the whole year; .NET's "y" is its last two digits.
+		static string Net (string pattern) => Regex.Replace (pattern, "y+", m => m.Value.Length == 2 ? "yy" : "yyyy");
 	}
 
 	public sealed class JPair : JObject {

@@ -144,6 +144,10 @@ namespace StandIn.JavaSide {
 					}
 					start = Field (root, Text (StartDate), Typed2);
 					end = Field (root, Text (EndDate), Typed2);
+					if (Day (J (s, "start")) is long from)
+						start.Text = Format (s!).Format (from);
+					if (Day (J (s, "end")) is long to)
+						end.Text = Format (s!).Format (to);
 					return root;
 				})
 				.Def ("describeContents.()I", (s, a) => 0)
