@@ -29,34 +29,34 @@ namespace AndroidX.RecyclerView.Widget {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		public static new global::AndroidX.RecyclerView.Widget.IListUpdateCallback? GetObject (IntPtr b, JniHandleOwnership i)
+		public static new global::AndroidX.RecyclerView.Widget.IListUpdateCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.IListUpdateCallback> (b, i);
+			return global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.IListUpdateCallback> (handle, transfer);
 		}
 
 		/// <summary>
 		/// Runs before the base constructor takes the handle, so a non-ListUpdateCallback object is
 		/// rejected with InvalidCastException instead of being wrapped.
 		/// </summary>
-		static IntPtr Validate (IntPtr b)
+		static IntPtr Validate (IntPtr handle)
 		{
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (b, java_class_ref))
+			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-				                                               Android.Runtime.JNIEnv.GetClassNameFromInstance (b), "androidx.recyclerview.widget.ListUpdateCallback"));
-			return b;
+				                                               Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "androidx.recyclerview.widget.ListUpdateCallback"));
+			return handle;
 		}
 
-		protected override void Dispose (bool b)
+		protected override void Dispose (bool disposing)
 		{
 			// Guard against deleting twice: Dispose can run more than once, and the field is
 			// zeroed afterwards.
 			if (class_ref != IntPtr.Zero)
 				JNIEnv.DeleteGlobalRef (class_ref);
 			class_ref = IntPtr.Zero;
-			base.Dispose (b);
+			base.Dispose (disposing);
 		}
 
-		public IListUpdateCallbackInvoker (IntPtr b, JniHandleOwnership i) : base (Validate (b), i)
+		public IListUpdateCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// The base constructor has already validated and adopted the handle, so Handle is
 			// usable here; the class is looked up from the instance rather than the interface so
@@ -89,8 +89,8 @@ namespace AndroidX.RecyclerView.Widget {
 			global::AndroidX.RecyclerView.Widget.IListUpdateCallback? __this = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.IListUpdateCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The payload may be null; GetObject on a zero handle yields null, which is forwarded
 			// as is.
-			global::Java.Lang.Object? __arg1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_payload, JniHandleOwnership.DoNotTransfer);
-			__this.OnChanged (position, count, __arg1);
+			global::Java.Lang.Object? payload = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_payload, JniHandleOwnership.DoNotTransfer);
+			__this.OnChanged (position, count, payload);
 		}
 #pragma warning restore 0169
 

@@ -57,26 +57,26 @@ namespace AndroidX.RecyclerView.Widget {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.Callback']/method[@name='areContentsTheSame' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 			[global::Android.Runtime.Register ("areContentsTheSame", "(II)Z", "GetAreContentsTheSame_IIHandler")]
-			public override unsafe bool AreContentsTheSame (int p0, int p1)
+			public override unsafe bool AreContentsTheSame (int oldItemPosition, int newItemPosition)
 			{
-				// p0 and p1 go to Java in the same order that the Callback handler receives them,
-				// old-list position first; ints need no local references or cleanup.
+				// The positions go to Java in the same order that the Callback handler receives
+				// them, old-list position first; ints need no local references or cleanup.
 				const string __id = "areContentsTheSame.(II)Z";
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue (p1);
+				__args [0] = new JniArgumentValue (oldItemPosition);
+				__args [1] = new JniArgumentValue (newItemPosition);
 				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.Callback']/method[@name='areItemsTheSame' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 			[global::Android.Runtime.Register ("areItemsTheSame", "(II)Z", "GetAreItemsTheSame_IIHandler")]
-			public override unsafe bool AreItemsTheSame (int p0, int p1)
+			public override unsafe bool AreItemsTheSame (int oldItemPosition, int newItemPosition)
 			{
 				const string __id = "areItemsTheSame.(II)Z";
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue (p1);
+				__args [0] = new JniArgumentValue (oldItemPosition);
+				__args [1] = new JniArgumentValue (newItemPosition);
 				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			}

@@ -149,8 +149,8 @@ namespace AndroidX.RecyclerView.Widget {
 			}
 
 			/// <summary>
-			/// Java passes oldItemPosition then newItemPosition, so in the abstract
-			/// AreContentsTheSame below p0 is the old-list position and p1 the new-list position.
+			/// Java passes the old-list position first and the new-list position second, the
+			/// order that the abstract AreContentsTheSame below takes them in.
 			/// </summary>
 			static bool n_AreContentsTheSame_II (IntPtr jnienv, IntPtr native__this, int oldItemPosition, int newItemPosition)
 			{
@@ -160,7 +160,7 @@ namespace AndroidX.RecyclerView.Widget {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.Callback']/method[@name='areContentsTheSame' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 			[global::Android.Runtime.Register ("areContentsTheSame", "(II)Z", "GetAreContentsTheSame_IIHandler")]
-			public abstract bool AreContentsTheSame (int p0, int p1);
+			public abstract bool AreContentsTheSame (int oldItemPosition, int newItemPosition);
 
 			static Delegate cb_areItemsTheSame_II;
 			static Delegate GetAreItemsTheSame_IIHandler ()
@@ -171,8 +171,8 @@ namespace AndroidX.RecyclerView.Widget {
 			}
 
 			/// <summary>
-			/// Same argument order as n_AreContentsTheSame_II: p0 is the old-list position and p1
-			/// the new-list position in AreItemsTheSame.
+			/// Same argument order as n_AreContentsTheSame_II, old-list position first, for
+			/// AreItemsTheSame.
 			/// </summary>
 			static bool n_AreItemsTheSame_II (IntPtr jnienv, IntPtr native__this, int oldItemPosition, int newItemPosition)
 			{
@@ -182,7 +182,7 @@ namespace AndroidX.RecyclerView.Widget {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.Callback']/method[@name='areItemsTheSame' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 			[global::Android.Runtime.Register ("areItemsTheSame", "(II)Z", "GetAreItemsTheSame_IIHandler")]
-			public abstract bool AreItemsTheSame (int p0, int p1);
+			public abstract bool AreItemsTheSame (int oldItemPosition, int newItemPosition);
 
 			static Delegate cb_getChangePayload_II;
 			static Delegate GetGetChangePayload_IIHandler ()
@@ -280,17 +280,17 @@ namespace AndroidX.RecyclerView.Widget {
 			// Java passes both items as object references; each is wrapped as a managed
 			// Java.Lang.Object with DoNotTransfer, since the references belong to the Java caller
 			// only for this call.
-			static bool n_AreContentsTheSame_Ljava_lang_Object_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static bool n_AreContentsTheSame_Ljava_lang_Object_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_oldItem, IntPtr native_newItem)
 			{
 				var __this = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.DiffUtil.ItemCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-				var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
-				return __this.AreContentsTheSame (p0, p1);
+				var oldItem = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_oldItem, JniHandleOwnership.DoNotTransfer);
+				var newItem = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_newItem, JniHandleOwnership.DoNotTransfer);
+				return __this.AreContentsTheSame (oldItem, newItem);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.ItemCallback']/method[@name='areContentsTheSame' and count(parameter)=2 and parameter[1][@type='T'] and parameter[2][@type='T']]"
 			[global::Android.Runtime.Register ("areContentsTheSame", "(Ljava/lang/Object;Ljava/lang/Object;)Z", "GetAreContentsTheSame_Ljava_lang_Object_Ljava_lang_Object_Handler")]
-			public abstract bool AreContentsTheSame (global::Java.Lang.Object p0, global::Java.Lang.Object p1);
+			public abstract bool AreContentsTheSame (global::Java.Lang.Object oldItem, global::Java.Lang.Object newItem);
 
 			static Delegate cb_areItemsTheSame_Ljava_lang_Object_Ljava_lang_Object_;
 			static Delegate GetAreItemsTheSame_Ljava_lang_Object_Ljava_lang_Object_Handler ()
@@ -302,17 +302,17 @@ namespace AndroidX.RecyclerView.Widget {
 
 			// Same marshalling as n_AreContentsTheSame_Ljava_lang_Object_Ljava_lang_Object_; only
 			// the abstract method that receives the two wrapped items differs.
-			static bool n_AreItemsTheSame_Ljava_lang_Object_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			static bool n_AreItemsTheSame_Ljava_lang_Object_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_oldItem, IntPtr native_newItem)
 			{
 				var __this = global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.DiffUtil.ItemCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-				var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
-				return __this.AreItemsTheSame (p0, p1);
+				var oldItem = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_oldItem, JniHandleOwnership.DoNotTransfer);
+				var newItem = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_newItem, JniHandleOwnership.DoNotTransfer);
+				return __this.AreItemsTheSame (oldItem, newItem);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.ItemCallback']/method[@name='areItemsTheSame' and count(parameter)=2 and parameter[1][@type='T'] and parameter[2][@type='T']]"
 			[global::Android.Runtime.Register ("areItemsTheSame", "(Ljava/lang/Object;Ljava/lang/Object;)Z", "GetAreItemsTheSame_Ljava_lang_Object_Ljava_lang_Object_Handler")]
-			public abstract bool AreItemsTheSame (global::Java.Lang.Object p0, global::Java.Lang.Object p1);
+			public abstract bool AreItemsTheSame (global::Java.Lang.Object oldItem, global::Java.Lang.Object newItem);
 
 			static Delegate cb_getChangePayload_Ljava_lang_Object_Ljava_lang_Object_;
 			static Delegate GetGetChangePayload_Ljava_lang_Object_Ljava_lang_Object_Handler ()

@@ -32,50 +32,50 @@ namespace AndroidX.RecyclerView.Widget {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.ItemCallback']/method[@name='areContentsTheSame' and count(parameter)=2 and parameter[1][@type='T'] and parameter[2][@type='T']]"
 			[global::Android.Runtime.Register ("areContentsTheSame", "(Ljava/lang/Object;Ljava/lang/Object;)Z", "GetAreContentsTheSame_Ljava_lang_Object_Ljava_lang_Object_Handler")]
-			public override unsafe bool AreContentsTheSame (global::Java.Lang.Object p0, global::Java.Lang.Object p1)
+			public override unsafe bool AreContentsTheSame (global::Java.Lang.Object oldItem, global::Java.Lang.Object newItem)
 			{
 				const string __id = "areContentsTheSame.(Ljava/lang/Object;Ljava/lang/Object;)Z";
 				// Fresh local references for this call; they are deleted in the finally block
 				// because one diff may compare many pairs, and every reference not deleted would
 				// stay in the JNI local reference table.
-				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-				IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
+				IntPtr native_oldItem = JNIEnv.ToLocalJniHandle (oldItem);
+				IntPtr native_newItem = JNIEnv.ToLocalJniHandle (newItem);
 				try {
 					var __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (native_p0);
-					__args [1] = new JniArgumentValue (native_p1);
+					__args [0] = new JniArgumentValue (native_oldItem);
+					__args [1] = new JniArgumentValue (native_newItem);
 					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 					return __rm;
 				} finally {
-					JNIEnv.DeleteLocalRef (native_p0);
-					JNIEnv.DeleteLocalRef (native_p1);
-					// Keeps p0 and p1 reachable until after the Java call, so their Java objects
+					JNIEnv.DeleteLocalRef (native_oldItem);
+					JNIEnv.DeleteLocalRef (native_newItem);
+					// Keeps both items reachable until after the Java call, so their Java objects
 					// stay referenced while Java reads them.
-					global::System.GC.KeepAlive (p0);
-					global::System.GC.KeepAlive (p1);
+					global::System.GC.KeepAlive (oldItem);
+					global::System.GC.KeepAlive (newItem);
 				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.ItemCallback']/method[@name='areItemsTheSame' and count(parameter)=2 and parameter[1][@type='T'] and parameter[2][@type='T']]"
 			[global::Android.Runtime.Register ("areItemsTheSame", "(Ljava/lang/Object;Ljava/lang/Object;)Z", "GetAreItemsTheSame_Ljava_lang_Object_Ljava_lang_Object_Handler")]
-			public override unsafe bool AreItemsTheSame (global::Java.Lang.Object p0, global::Java.Lang.Object p1)
+			public override unsafe bool AreItemsTheSame (global::Java.Lang.Object oldItem, global::Java.Lang.Object newItem)
 			{
 				const string __id = "areItemsTheSame.(Ljava/lang/Object;Ljava/lang/Object;)Z";
 				// Same reference handling as AreContentsTheSame; only the Java method that is
 				// called differs.
-				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-				IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
+				IntPtr native_oldItem = JNIEnv.ToLocalJniHandle (oldItem);
+				IntPtr native_newItem = JNIEnv.ToLocalJniHandle (newItem);
 				try {
 					var __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (native_p0);
-					__args [1] = new JniArgumentValue (native_p1);
+					__args [0] = new JniArgumentValue (native_oldItem);
+					__args [1] = new JniArgumentValue (native_newItem);
 					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 					return __rm;
 				} finally {
-					JNIEnv.DeleteLocalRef (native_p0);
-					JNIEnv.DeleteLocalRef (native_p1);
-					global::System.GC.KeepAlive (p0);
-					global::System.GC.KeepAlive (p1);
+					JNIEnv.DeleteLocalRef (native_oldItem);
+					JNIEnv.DeleteLocalRef (native_newItem);
+					global::System.GC.KeepAlive (oldItem);
+					global::System.GC.KeepAlive (newItem);
 				}
 			}
 

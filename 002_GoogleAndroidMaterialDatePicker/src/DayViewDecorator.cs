@@ -576,7 +576,7 @@ namespace Google.Android.Material.DatePicker {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.os']/interface[@name='Parcelable']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.os']/interface[@name='Parcelable']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
-		public abstract void WriteToParcel (global::Android.OS.Parcel? p0, [global::System.Runtime.InteropServices.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1);
+		public abstract void WriteToParcel (global::Android.OS.Parcel? dest, [global::System.Runtime.InteropServices.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags);
 	}
 
 	/// <summary>
@@ -624,7 +624,7 @@ namespace Google.Android.Material.DatePicker {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.os']/interface[@name='Parcelable']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.os']/interface[@name='Parcelable']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
-		public override unsafe void WriteToParcel (global::Android.OS.Parcel? p0, [global::System.Runtime.InteropServices.GeneratedEnum] global::Android.OS.ParcelableWriteFlags p1)
+		public override unsafe void WriteToParcel (global::Android.OS.Parcel? dest, [global::System.Runtime.InteropServices.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags)
 		{
 			// Key for writeToParcel in the same name.signature form.
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
@@ -632,13 +632,13 @@ namespace Google.Android.Material.DatePicker {
 				var __args = stackalloc JniArgumentValue [2];
 				// A null Parcel is sent as a null handle, and the flags go back to Java as their
 				// raw int.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue ((int) p1);
+				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [1] = new JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the Parcel wrapper reachable until the Java call has finished with its
 				// handle.
-				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (dest);
 			}
 		}
 

@@ -79,12 +79,12 @@ namespace Google.Android.Material.DatePicker {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='DateValidatorPointForward']/method[@name='from' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("from", "(J)Lcom/google/android/material/datepicker/DateValidatorPointForward;", "")]
-		public unsafe static global::Google.Android.Material.DatePicker.DateValidatorPointForward From (long x)
+		public unsafe static global::Google.Android.Material.DatePicker.DateValidatorPointForward From (long point)
 		{
 			var __args = stackalloc JniArgumentValue [1];
 			// The argument is passed to Java unchanged as a Java long; IsValid compares dates in
 			// the same form.
-			__args [0] = new JniArgumentValue (x);
+			__args [0] = new JniArgumentValue (point);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("from.(J)Lcom/google/android/material/datepicker/DateValidatorPointForward;", __args);
 			// The static call returns a fresh local reference; TransferLocalRef hands it to the
 			// wrapper, which releases it, so it must not be deleted again here.
@@ -110,10 +110,10 @@ namespace Google.Android.Material.DatePicker {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.material.datepicker']/interface[@name='CalendarConstraints.DateValidator']/method[@name='isValid' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("isValid", "(J)Z", "GetIsValid_JHandler")]
-		public unsafe virtual bool IsValid (long x)
+		public unsafe virtual bool IsValid (long date)
 		{
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (x);
+			__args [0] = new JniArgumentValue (date);
 			const string __id = "isValid.(J)Z";
 			try {
 				// Invoked virtually so that a Java subclass override of isValid runs rather than
@@ -160,21 +160,21 @@ namespace Google.Android.Material.DatePicker {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='DateValidatorPointForward']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
-		public unsafe virtual void WriteToParcel (global::Android.OS.Parcel? x, global::Android.OS.ParcelableWriteFlags y)
+		public unsafe virtual void WriteToParcel (global::Android.OS.Parcel? dest, global::Android.OS.ParcelableWriteFlags flags)
 		{
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				// A null parcel is sent to Java as a null reference (IntPtr.Zero) instead of
 				// dereferencing the wrapper; Java decides how to handle it.
-				__args [0] = new JniArgumentValue (x == null ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
-				__args [1] = new JniArgumentValue ((int) y);
+				__args [0] = new JniArgumentValue (dest == null ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [1] = new JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed Parcel wrapper reachable until the Java call returns, so the
 				// collector cannot finalize it and release the handle passed in the arguments
 				// while Java is still writing to it.
-				GC.KeepAlive (x);
+				GC.KeepAlive (dest);
 			}
 		}
 

@@ -310,13 +310,13 @@ namespace Google.Android.Material.DatePicker {
 			return cb_getDefaultThemeResId_Landroid_content_Context_;
 		}
 
-		static int n_GetDefaultThemeResId_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static int n_GetDefaultThemeResId_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.IDateSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The null-forgiving operator assumes Java never passes a null Context. No check is
 			// made here.
-			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.GetDefaultThemeResId (p0);
+			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = __this.GetDefaultThemeResId (context);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -346,11 +346,11 @@ namespace Google.Android.Material.DatePicker {
 		/// The resulting string is created as a new local reference that Java takes over as the
 		/// return value.
 		/// </summary>
-		static IntPtr n_GetSelectionContentDescription_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_GetSelectionContentDescription_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.IDateSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.GetSelectionContentDescription (p0);
+			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = __this.GetSelectionContentDescription (context);
 			return JNIEnv.NewString (__ret);
 		}
 #pragma warning restore 0169
@@ -374,11 +374,11 @@ namespace Google.Android.Material.DatePicker {
 			return cb_getSelectionDisplayString_Landroid_content_Context_;
 		}
 
-		static IntPtr n_GetSelectionDisplayString_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_GetSelectionDisplayString_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.IDateSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.GetSelectionDisplayString (p0);
+			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = __this.GetSelectionDisplayString (context);
 			return JNIEnv.NewString (__ret);
 		}
 #pragma warning restore 0169
@@ -407,17 +407,17 @@ namespace Google.Android.Material.DatePicker {
 			return cb_onCreateTextInputView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Lcom_google_android_material_datepicker_CalendarConstraints_Lcom_google_android_material_datepicker_OnSelectionChangedListener_;
 		}
 
-		static IntPtr n_OnCreateTextInputView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Lcom_google_android_material_datepicker_CalendarConstraints_Lcom_google_android_material_datepicker_OnSelectionChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
+		static IntPtr n_OnCreateTextInputView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Lcom_google_android_material_datepicker_CalendarConstraints_Lcom_google_android_material_datepicker_OnSelectionChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_layoutInflater, IntPtr native_textInputLayout, IntPtr native_bundle, IntPtr native_calendarConstraints, IntPtr native_onSelectionChangedListener)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.IDateSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Only the inflater and the constraints are asserted non-null. The parent group, the
 			// saved-state bundle and the listener are passed through as possibly null.
-			var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.LayoutInflater> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p2, JniHandleOwnership.DoNotTransfer);
-			var p3 = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.CalendarConstraints> (native_p3, JniHandleOwnership.DoNotTransfer)!;
-			var p4 = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.OnSelectionChangedListener> (native_p4, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.OnCreateTextInputView (p0, p1, p2, p3, p4);
+			var layoutInflater = global::Java.Lang.Object.GetObject<global::Android.Views.LayoutInflater> (native_layoutInflater, JniHandleOwnership.DoNotTransfer)!;
+			var textInputLayout = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_textInputLayout, JniHandleOwnership.DoNotTransfer);
+			var bundle = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_bundle, JniHandleOwnership.DoNotTransfer);
+			var calendarConstraints = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.CalendarConstraints> (native_calendarConstraints, JniHandleOwnership.DoNotTransfer)!;
+			var onSelectionChangedListener = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.OnSelectionChangedListener> (native_onSelectionChangedListener, JniHandleOwnership.DoNotTransfer);
+			var __ret = __this.OnCreateTextInputView (layoutInflater, textInputLayout, bundle, calendarConstraints, onSelectionChangedListener);
 			// The returned View becomes a local reference that Java owns. A null View is returned
 			// as a zero handle.
 			return JNIEnv.ToLocalJniHandle (__ret);
@@ -455,10 +455,10 @@ namespace Google.Android.Material.DatePicker {
 		/// The long arrives unboxed as a JNI jlong (J), so no object conversion is needed. Its
 		/// meaning as a day value is up to the implementation.
 		/// </summary>
-		static void n_Select_J (IntPtr jnienv, IntPtr native__this, long p0)
+		static void n_Select_J (IntPtr jnienv, IntPtr native__this, long value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.IDateSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.Select (p0);
+			__this.Select (value);
 		}
 #pragma warning restore 0169
 
@@ -482,13 +482,13 @@ namespace Google.Android.Material.DatePicker {
 			return cb_setTextInputFormat_Ljava_text_SimpleDateFormat_;
 		}
 
-		static void n_SetTextInputFormat_Ljava_text_SimpleDateFormat_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetTextInputFormat_Ljava_text_SimpleDateFormat_ (IntPtr jnienv, IntPtr native__this, IntPtr native_format)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.IDateSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Non-null is assumed here. A Java null format would reach the managed implementation
 			// as null.
-			var p0 = global::Java.Lang.Object.GetObject<global::Java.Text.SimpleDateFormat> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			__this.SetTextInputFormat (p0);
+			var format = global::Java.Lang.Object.GetObject<global::Java.Text.SimpleDateFormat> (native_format, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetTextInputFormat (format);
 		}
 #pragma warning restore 0169
 

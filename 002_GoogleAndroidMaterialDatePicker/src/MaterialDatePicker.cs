@@ -132,7 +132,7 @@ namespace Google.Android.Material.DatePicker {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='addOnCancelListener' and count(parameter)=1 and parameter[1][@type='android.content.DialogInterface.OnCancelListener']]"
 		[Register ("addOnCancelListener", "(Landroid/content/DialogInterface$OnCancelListener;)Z", "")]
-		public unsafe bool AddOnCancelListener (global::Android.Content.IDialogInterfaceOnCancelListener x)
+		public unsafe bool AddOnCancelListener (global::Android.Content.IDialogInterfaceOnCancelListener listener)
 		{
 			// All the listener-adding members follow one pattern. The listener goes to Java as its
 			// handle, a null listener is sent as a null reference, and the boolean result comes
@@ -143,21 +143,21 @@ namespace Google.Android.Material.DatePicker {
 				// The cast requires the listener to be a Java.Lang.Object. An implementation of
 				// the interface that is not one throws InvalidCastException here, before any JNI
 				// call is made.
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				// Returns the boolean that the Java method reports, unchanged.
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps the listener reachable until the call has returned. Without this, the
 				// garbage collector could collect it and release its handle while Java is still
 				// using the raw handle that was copied into the argument array.
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='addOnDismissListener' and count(parameter)=1 and parameter[1][@type='android.content.DialogInterface.OnDismissListener']]"
 		[Register ("addOnDismissListener", "(Landroid/content/DialogInterface$OnDismissListener;)Z", "")]
-		public unsafe bool AddOnDismissListener (global::Android.Content.IDialogInterfaceOnDismissListener x)
+		public unsafe bool AddOnDismissListener (global::Android.Content.IDialogInterfaceOnDismissListener listener)
 		{
 			// Same pattern as AddOnCancelListener, here for dismiss listeners: a handle-or-null
 			// argument goes in, a boolean comes back from Java, and the listener is kept alive
@@ -165,34 +165,34 @@ namespace Google.Android.Material.DatePicker {
 			const string __id = "addOnDismissListener.(Landroid/content/DialogInterface$OnDismissListener;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='addOnNegativeButtonClickListener' and count(parameter)=1 and parameter[1][@type='android.view.View.OnClickListener']]"
 		[Register ("addOnNegativeButtonClickListener", "(Landroid/view/View$OnClickListener;)Z", "")]
-		public unsafe bool AddOnNegativeButtonClickListener (global::Android.Views.View.IOnClickListener x)
+		public unsafe bool AddOnNegativeButtonClickListener (global::Android.Views.View.IOnClickListener listener)
 		{
 			// For the negative button, the listener type is the ordinary view click listener, so a
 			// View.IOnClickListener written for any view can be passed here.
 			const string __id = "addOnNegativeButtonClickListener.(Landroid/view/View$OnClickListener;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='addOnPositiveButtonClickListener' and count(parameter)=1 and parameter[1][@type='com.google.android.material.datepicker.MaterialPickerOnPositiveButtonClickListener<? super S>']]"
 		[Register ("addOnPositiveButtonClickListener", "(Lcom/google/android/material/datepicker/MaterialPickerOnPositiveButtonClickListener;)Z", "")]
-		public unsafe bool AddOnPositiveButtonClickListener (global::Google.Android.Material.DatePicker.IMaterialPickerOnPositiveButtonClickListener x)
+		public unsafe bool AddOnPositiveButtonClickListener (global::Google.Android.Material.DatePicker.IMaterialPickerOnPositiveButtonClickListener listener)
 		{
 			// The Java parameter is generic over S, but the JNI signature carries only the erased
 			// interface type. No check on either side ties the listener to the picker's selection
@@ -200,10 +200,10 @@ namespace Google.Android.Material.DatePicker {
 			const string __id = "addOnPositiveButtonClickListener.(Lcom/google/android/material/datepicker/MaterialPickerOnPositiveButtonClickListener;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace Google.Android.Material.DatePicker {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='onCancel' and count(parameter)=1 and parameter[1][@type='android.content.DialogInterface']]"
 		[Register ("onCancel", "(Landroid/content/DialogInterface;)V", "")]
-		public sealed override unsafe void OnCancel (global::Android.Content.IDialogInterface x)
+		public sealed override unsafe void OnCancel (global::Android.Content.IDialogInterface dialog)
 		{
 			// Each lifecycle callback is a sealed override. It replaces the managed base member
 			// but calls the Java method nonvirtually, so the Java implementation of this exact
@@ -251,55 +251,55 @@ namespace Google.Android.Material.DatePicker {
 			const string __id = "onCancel.(Landroid/content/DialogInterface;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((dialog == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
 				// Nonvirtual void call: the dialog argument is the only input, and the result is
 				// whatever side effect the Java method has.
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (dialog);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='onCreate' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
 		[Register ("onCreate", "(Landroid/os/Bundle;)V", "")]
-		public sealed override unsafe void OnCreate (global::Android.OS.Bundle x)
+		public sealed override unsafe void OnCreate (global::Android.OS.Bundle savedInstanceState)
 		{
 			// The saved-state bundle may be null. In that case it is passed as a null reference;
 			// otherwise its handle is handed to Java.
 			const string __id = "onCreate.(Landroid/os/Bundle;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) savedInstanceState).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (savedInstanceState);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='onCreateDialog' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
 		[Register ("onCreateDialog", "(Landroid/os/Bundle;)Landroid/app/Dialog;", "")]
-		public sealed override unsafe global::Android.App.Dialog OnCreateDialog (global::Android.OS.Bundle x)
+		public sealed override unsafe global::Android.App.Dialog OnCreateDialog (global::Android.OS.Bundle savedInstanceState)
 		{
 			// Arguments are handled the same way as in OnCreate. The Dialog that Java returns is
 			// wrapped as an Android.App.Dialog.
 			const string __id = "onCreateDialog.(Landroid/os/Bundle;)Landroid/app/Dialog;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) savedInstanceState).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// After the conversion, the wrapper owns the returned local reference.
 				return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (savedInstanceState);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='onCreateView' and count(parameter)=3 and parameter[1][@type='android.view.LayoutInflater'] and parameter[2][@type='android.view.ViewGroup'] and parameter[3][@type='android.os.Bundle']]"
 		[Register ("onCreateView", "(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;)Landroid/view/View;", "")]
-		public sealed override unsafe global::Android.Views.View OnCreateView (global::Android.Views.LayoutInflater x, global::Android.Views.ViewGroup y, global::Android.OS.Bundle z)
+		public sealed override unsafe global::Android.Views.View OnCreateView (global::Android.Views.LayoutInflater inflater, global::Android.Views.ViewGroup container, global::Android.OS.Bundle savedInstanceState)
 		{
 			// Takes three arguments. Each one is turned into a handle or a null reference on its
 			// own, in the order of the Java signature: inflater, container, saved state.
@@ -308,57 +308,57 @@ namespace Google.Android.Material.DatePicker {
 				// The array length must equal the number of parameters in the signature, and slots
 				// 0 to 2 are filled in that same order.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
-				__args [1] = new JniArgumentValue ((y == null) ? IntPtr.Zero : ((global::Java.Lang.Object) y).Handle);
-				__args [2] = new JniArgumentValue ((z == null) ? IntPtr.Zero : ((global::Java.Lang.Object) z).Handle);
+				__args [0] = new JniArgumentValue ((inflater == null) ? IntPtr.Zero : ((global::Java.Lang.Object) inflater).Handle);
+				__args [1] = new JniArgumentValue ((container == null) ? IntPtr.Zero : ((global::Java.Lang.Object) container).Handle);
+				__args [2] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) savedInstanceState).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Each argument is kept alive separately, because each handle was taken from its
 				// own managed object and any of them could otherwise be collected during the call.
-				global::System.GC.KeepAlive (x);
-				global::System.GC.KeepAlive (y);
-				global::System.GC.KeepAlive (z);
+				global::System.GC.KeepAlive (inflater);
+				global::System.GC.KeepAlive (container);
+				global::System.GC.KeepAlive (savedInstanceState);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='onDismiss' and count(parameter)=1 and parameter[1][@type='android.content.DialogInterface']]"
 		[Register ("onDismiss", "(Landroid/content/DialogInterface;)V", "")]
-		public sealed override unsafe void OnDismiss (global::Android.Content.IDialogInterface x)
+		public sealed override unsafe void OnDismiss (global::Android.Content.IDialogInterface dialog)
 		{
 			// Dismiss is forwarded nonvirtually, with the dialog interface as its only argument.
 			const string __id = "onDismiss.(Landroid/content/DialogInterface;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((dialog == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (dialog);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='onSaveInstanceState' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
 		[Register ("onSaveInstanceState", "(Landroid/os/Bundle;)V", "")]
-		public sealed override unsafe void OnSaveInstanceState (global::Android.OS.Bundle x)
+		public sealed override unsafe void OnSaveInstanceState (global::Android.OS.Bundle outState)
 		{
 			// The bundle is passed by handle, so anything Java writes into it lands in the same
 			// Java object that the managed Bundle wraps.
 			const string __id = "onSaveInstanceState.(Landroid/os/Bundle;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((outState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) outState).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (outState);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='removeOnCancelListener' and count(parameter)=1 and parameter[1][@type='android.content.DialogInterface.OnCancelListener']]"
 		[Register ("removeOnCancelListener", "(Landroid/content/DialogInterface$OnCancelListener;)Z", "")]
-		public unsafe bool RemoveOnCancelListener (global::Android.Content.IDialogInterfaceOnCancelListener x)
+		public unsafe bool RemoveOnCancelListener (global::Android.Content.IDialogInterfaceOnCancelListener listener)
 		{
 			// Removal mirrors adding: the listener is passed by handle. Passing the same managed
 			// listener that was added earlier therefore gives Java the same Java object it
@@ -366,58 +366,58 @@ namespace Google.Android.Material.DatePicker {
 			const string __id = "removeOnCancelListener.(Landroid/content/DialogInterface$OnCancelListener;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='removeOnDismissListener' and count(parameter)=1 and parameter[1][@type='android.content.DialogInterface.OnDismissListener']]"
 		[Register ("removeOnDismissListener", "(Landroid/content/DialogInterface$OnDismissListener;)Z", "")]
-		public unsafe bool RemoveOnDismissListener (global::Android.Content.IDialogInterfaceOnDismissListener x)
+		public unsafe bool RemoveOnDismissListener (global::Android.Content.IDialogInterfaceOnDismissListener listener)
 		{
 			// Same shape as RemoveOnCancelListener, for dismiss listeners.
 			const string __id = "removeOnDismissListener.(Landroid/content/DialogInterface$OnDismissListener;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='removeOnNegativeButtonClickListener' and count(parameter)=1 and parameter[1][@type='android.view.View.OnClickListener']]"
 		[Register ("removeOnNegativeButtonClickListener", "(Landroid/view/View$OnClickListener;)Z", "")]
-		public unsafe bool RemoveOnNegativeButtonClickListener (global::Android.Views.View.IOnClickListener x)
+		public unsafe bool RemoveOnNegativeButtonClickListener (global::Android.Views.View.IOnClickListener listener)
 		{
 			// Takes the same view click listener type as AddOnNegativeButtonClickListener.
 			const string __id = "removeOnNegativeButtonClickListener.(Landroid/view/View$OnClickListener;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker']/method[@name='removeOnPositiveButtonClickListener' and count(parameter)=1 and parameter[1][@type='com.google.android.material.datepicker.MaterialPickerOnPositiveButtonClickListener<? super S>']]"
 		[Register ("removeOnPositiveButtonClickListener", "(Lcom/google/android/material/datepicker/MaterialPickerOnPositiveButtonClickListener;)Z", "")]
-		public unsafe bool RemoveOnPositiveButtonClickListener (global::Google.Android.Material.DatePicker.IMaterialPickerOnPositiveButtonClickListener x)
+		public unsafe bool RemoveOnPositiveButtonClickListener (global::Google.Android.Material.DatePicker.IMaterialPickerOnPositiveButtonClickListener listener)
 		{
 			// Takes the same erased generic listener type as AddOnPositiveButtonClickListener.
 			const string __id = "removeOnPositiveButtonClickListener.(Lcom/google/android/material/datepicker/MaterialPickerOnPositiveButtonClickListener;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+				__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			} finally {
-				global::System.GC.KeepAlive (x);
+				global::System.GC.KeepAlive (listener);
 			}
 		}
 
@@ -493,7 +493,7 @@ namespace Google.Android.Material.DatePicker {
 			#region Metadata
 			[global::Java.Interop.JavaTypeParameters (new string [] {"S"})]
 			#endregion
-			public static unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder CustomDatePicker (global::Google.Android.Material.DatePicker.IDateSelector x)
+			public static unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder CustomDatePicker (global::Google.Android.Material.DatePicker.IDateSelector dateSelector)
 			{
 				// A static factory that takes the date selector. As with listeners, the selector
 				// must be a Java.Lang.Object for the handle cast to work, and a null selector goes
@@ -501,13 +501,13 @@ namespace Google.Android.Material.DatePicker {
 				const string __id = "customDatePicker.(Lcom/google/android/material/datepicker/DateSelector;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+					__args [0] = new JniArgumentValue ((dateSelector == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dateSelector).Handle);
 					// A static object call. The result is the Builder that the setter chain
 					// continues from.
 					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					global::System.GC.KeepAlive (x);
+					global::System.GC.KeepAlive (dateSelector);
 				}
 			}
 
@@ -534,7 +534,7 @@ namespace Google.Android.Material.DatePicker {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setCalendarConstraints' and count(parameter)=1 and parameter[1][@type='com.google.android.material.datepicker.CalendarConstraints']]"
 			[Register ("setCalendarConstraints", "(Lcom/google/android/material/datepicker/CalendarConstraints;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetCalendarConstraints (global::Google.Android.Material.DatePicker.CalendarConstraints x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetCalendarConstraints (global::Google.Android.Material.DatePicker.CalendarConstraints calendarConstraints)
 			{
 				// Setters with an object argument follow one pattern: a handle or null goes in, a
 				// builder comes out, and the argument is kept alive until the call returns. The
@@ -543,79 +543,79 @@ namespace Google.Android.Material.DatePicker {
 				const string __id = "setCalendarConstraints.(Lcom/google/android/material/datepicker/CalendarConstraints;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+					__args [0] = new JniArgumentValue ((calendarConstraints == null) ? IntPtr.Zero : ((global::Java.Lang.Object) calendarConstraints).Handle);
 					// A virtual call on the Java builder, the same dispatch that every builder
 					// setter uses.
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					global::System.GC.KeepAlive (x);
+					global::System.GC.KeepAlive (calendarConstraints);
 				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setDayViewDecorator' and count(parameter)=1 and parameter[1][@type='com.google.android.material.datepicker.DayViewDecorator']]"
 			[Register ("setDayViewDecorator", "(Lcom/google/android/material/datepicker/DayViewDecorator;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetDayViewDecorator (global::Google.Android.Material.DatePicker.DayViewDecorator x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetDayViewDecorator (global::Google.Android.Material.DatePicker.DayViewDecorator dayViewDecorator)
 			{
 				// Same object-argument pattern as SetCalendarConstraints, here with a day view
 				// decorator.
 				const string __id = "setDayViewDecorator.(Lcom/google/android/material/datepicker/DayViewDecorator;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+					__args [0] = new JniArgumentValue ((dayViewDecorator == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dayViewDecorator).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					global::System.GC.KeepAlive (x);
+					global::System.GC.KeepAlive (dayViewDecorator);
 				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setInputMode' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setInputMode", "(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetInputMode (int x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetInputMode (int inputMode)
 			{
 				// The int goes straight into the JNI value. There is no reference to create or
 				// free, so no try/finally is needed.
 				const string __id = "setInputMode.(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (x);
+				__args [0] = new JniArgumentValue (inputMode);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setNegativeButtonText' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setNegativeButtonText", "(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetNegativeButtonText (int x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetNegativeButtonText (int textId)
 			{
 				// In this int overload, the number is passed as is and the Java method decides
 				// what it means. The overloads below take text as a CharSequence or a string.
 				const string __id = "setNegativeButtonText.(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (x);
+				__args [0] = new JniArgumentValue (textId);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setNegativeButtonText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
 			[Register ("setNegativeButtonText", "(Ljava/lang/CharSequence;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetNegativeButtonText (Java.Lang.ICharSequence? x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetNegativeButtonText (Java.Lang.ICharSequence? text)
 			{
 				const string __id = "setNegativeButtonText.(Ljava/lang/CharSequence;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				// Converting the char sequence creates a new local reference that this method
 				// owns. This differs from the listener handles above, which belong to their
 				// wrappers.
-				var native_x = CharSequence.ToLocalJniHandle (x);
+				var native_text = CharSequence.ToLocalJniHandle (text);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_x);
+					__args [0] = new JniArgumentValue (native_text);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Deleting the reference in finally frees it whether the call returns or
 					// throws. Without this, each call would keep a slot in the thread's JNI local
 					// reference table.
-					JNIEnv.DeleteLocalRef (native_x);
-					global::System.GC.KeepAlive (x);
+					JNIEnv.DeleteLocalRef (native_text);
+					global::System.GC.KeepAlive (text);
 				}
 			}
 
@@ -624,55 +624,55 @@ namespace Google.Android.Material.DatePicker {
 			// null string stays null. For "Cancel", a Java string holding "Cancel" is made,
 			// converted to a local reference inside the overload, and both that reference and the
 			// temporary are released afterwards.
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetNegativeButtonText (string x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetNegativeButtonText (string text)
 			{
-				var jls_x = x == null ? null : new Java.Lang.String (x);
-				var __result = SetNegativeButtonText ((Java.Lang.ICharSequence?) jls_x);
+				var jls_text = text == null ? null : new Java.Lang.String (text);
+				var __result = SetNegativeButtonText ((Java.Lang.ICharSequence?) jls_text);
 				// Releases the temporary's Java reference right after the call instead of waiting
 				// for the garbage collector.
-				jls_x?.Dispose ();
+				jls_text?.Dispose ();
 				return __result;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setPositiveButtonText' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setPositiveButtonText", "(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetPositiveButtonText (int x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetPositiveButtonText (int textId)
 			{
 				// Same as SetNegativeButtonText(int), for the positive button: the int is passed
 				// by value and nothing needs freeing.
 				const string __id = "setPositiveButtonText.(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (x);
+				__args [0] = new JniArgumentValue (textId);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setPositiveButtonText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
 			[Register ("setPositiveButtonText", "(Ljava/lang/CharSequence;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetPositiveButtonText (Java.Lang.ICharSequence? x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetPositiveButtonText (Java.Lang.ICharSequence? text)
 			{
 				const string __id = "setPositiveButtonText.(Ljava/lang/CharSequence;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				// Creates a fresh local reference for the text. It is deleted in finally, exactly
 				// as in the negative-button overload.
-				var native_x = CharSequence.ToLocalJniHandle (x);
+				var native_text = CharSequence.ToLocalJniHandle (text);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_x);
+					__args [0] = new JniArgumentValue (native_text);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_x);
-					global::System.GC.KeepAlive (x);
+					JNIEnv.DeleteLocalRef (native_text);
+					global::System.GC.KeepAlive (text);
 				}
 			}
 
 			// Same steps as the string overload of SetNegativeButtonText: a temporary Java string,
 			// the CharSequence call, then disposal.
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetPositiveButtonText (string x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetPositiveButtonText (string text)
 			{
-				var jls_x = x == null ? null : new Java.Lang.String (x);
-				var __result = SetPositiveButtonText ((Java.Lang.ICharSequence?) jls_x);
-				jls_x?.Dispose ();
+				var jls_text = text == null ? null : new Java.Lang.String (text);
+				var __result = SetPositiveButtonText ((Java.Lang.ICharSequence?) jls_text);
+				jls_text?.Dispose ();
 				return __result;
 			}
 
@@ -681,93 +681,93 @@ namespace Google.Android.Material.DatePicker {
 			#region Metadata
 			[global::Java.Interop.JavaTypeParameters (new string [] {"S"})]
 			#endregion
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetSelection (global::Java.Lang.Object x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetSelection (global::Java.Lang.Object selection)
 			{
 				// The type parameter S is erased, so the selection travels as a plain Java object.
 				const string __id = "setSelection.(Ljava/lang/Object;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				// JNIEnv.ToLocalJniHandle makes a new local reference to the selection. The
 				// finally block deletes it, because this method owns it.
-				var native_x = JNIEnv.ToLocalJniHandle (x);
+				var native_selection = JNIEnv.ToLocalJniHandle (selection);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_x);
+					__args [0] = new JniArgumentValue (native_selection);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_x);
-					global::System.GC.KeepAlive (x);
+					JNIEnv.DeleteLocalRef (native_selection);
+					global::System.GC.KeepAlive (selection);
 				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setTextInputFormat' and count(parameter)=1 and parameter[1][@type='java.text.SimpleDateFormat']]"
 			[Register ("setTextInputFormat", "(Ljava/text/SimpleDateFormat;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTextInputFormat (global::Java.Text.SimpleDateFormat x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTextInputFormat (global::Java.Text.SimpleDateFormat format)
 			{
 				// The format object is passed by its own handle, so no extra reference is created
 				// and only KeepAlive is needed in finally.
 				const string __id = "setTextInputFormat.(Ljava/text/SimpleDateFormat;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
+					__args [0] = new JniArgumentValue ((format == null) ? IntPtr.Zero : ((global::Java.Lang.Object) format).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					global::System.GC.KeepAlive (x);
+					global::System.GC.KeepAlive (format);
 				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setTheme' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setTheme", "(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTheme (int x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTheme (int themeResId)
 			{
 				// The theme value is an int passed by value. As with the other int setters, there
 				// is no reference to manage.
 				const string __id = "setTheme.(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (x);
+				__args [0] = new JniArgumentValue (themeResId);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setTitleText' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("setTitleText", "(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTitleText (int x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTitleText (int textId)
 			{
 				// The int overload of the title setter: the number goes to Java unchanged.
 				const string __id = "setTitleText.(I)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (x);
+				__args [0] = new JniArgumentValue (textId);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.datepicker']/class[@name='MaterialDatePicker.Builder']/method[@name='setTitleText' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
 			[Register ("setTitleText", "(Ljava/lang/CharSequence;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;", "")]
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTitleText (Java.Lang.ICharSequence? x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTitleText (Java.Lang.ICharSequence? text)
 			{
 				const string __id = "setTitleText.(Ljava/lang/CharSequence;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				// The title text becomes a new local reference owned here. It is deleted in the
 				// finally block below.
-				var native_x = CharSequence.ToLocalJniHandle (x);
+				var native_text = CharSequence.ToLocalJniHandle (text);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_x);
+					__args [0] = new JniArgumentValue (native_text);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
-					JNIEnv.DeleteLocalRef (native_x);
-					global::System.GC.KeepAlive (x);
+					JNIEnv.DeleteLocalRef (native_text);
+					global::System.GC.KeepAlive (text);
 				}
 			}
 
 			// Same steps as the other string overloads: the title is copied into a temporary Java
 			// string, sent through the CharSequence overload, and disposed once the builder has
 			// been returned.
-			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTitleText (string x)
+			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTitleText (string text)
 			{
-				var jls_x = x == null ? null : new Java.Lang.String (x);
-				var __result = SetTitleText ((Java.Lang.ICharSequence?) jls_x);
-				jls_x?.Dispose ();
+				var jls_text = text == null ? null : new Java.Lang.String (text);
+				var __result = SetTitleText ((Java.Lang.ICharSequence?) jls_text);
+				jls_text?.Dispose ();
 				return __result;
 			}
 		}
