@@ -107,8 +107,8 @@ namespace AndroidX.RecyclerView.Widget {
 			__args [0] = new JValue (position);
 			__args [1] = new JValue (count);
 			// A null payload is passed to Java as a null reference (zero handle).
-			__args [2] = new JValue (payload == null ? IntPtr.Zero : ((global::Java.Lang.Object) payload).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onChanged_IILjava_lang_Object_, __args);
+			__args [2] = new JValue (payload == null ? IntPtr.Zero : payload.Handle);
+			JNIEnv.CallVoidMethod  (Handle, id_onChanged_IILjava_lang_Object_, __args);
 		}
 
 		static  Delegate? cb_onInserted_II;
@@ -135,7 +135,7 @@ namespace AndroidX.RecyclerView.Widget {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (position);
 			__args [1] = new JValue (count);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onInserted_II, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onInserted_II, __args);
 		}
 
 		static  Delegate? cb_onMoved_II;
@@ -165,7 +165,7 @@ namespace AndroidX.RecyclerView.Widget {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (fromPosition);
 			__args [1] = new JValue (toPosition);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onMoved_II, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onMoved_II, __args);
 		}
 
 		static  Delegate? cb_onRemoved_II;
@@ -192,7 +192,7 @@ namespace AndroidX.RecyclerView.Widget {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (position);
 			__args [1] = new JValue (count);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onRemoved_II, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onRemoved_II, __args);
 		}
 
 	}

@@ -65,8 +65,7 @@ namespace AndroidX.RecyclerView.Widget {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (oldItemPosition);
 				__args [1] = new JniArgumentValue (newItemPosition);
-				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='DiffUtil.Callback']/method[@name='areItemsTheSame' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
@@ -77,8 +76,7 @@ namespace AndroidX.RecyclerView.Widget {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (oldItemPosition);
 				__args [1] = new JniArgumentValue (newItemPosition);
-				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 			}
 
 		}

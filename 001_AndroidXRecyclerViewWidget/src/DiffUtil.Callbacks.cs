@@ -72,13 +72,13 @@ namespace AndroidX.RecyclerView.Widget {
 				// A non-zero handle means this peer is already bound to a Java object, for example
 				// when the object was created from the Java side, so no second Java instance may
 				// be made.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				// Allocates the Java object for the runtime type rather than for Callback, so a
 				// managed subclass is backed by its own Java wrapper class that routes calls to
 				// its overrides.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				// Binds the handle before the Java constructor runs, so the peer is already
 				// registered if the constructor reaches managed code; TransferLocalRef makes the
 				// peer take ownership of the local reference, so it is not leaked.
@@ -259,12 +259,12 @@ namespace AndroidX.RecyclerView.Widget {
 
 				// As in Callback, an already-bound handle means a Java object exists for this
 				// peer, so construction stops here.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				// Same three-step order as in Callback: allocate for the runtime type, bind the
 				// handle, then run the Java constructor.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}

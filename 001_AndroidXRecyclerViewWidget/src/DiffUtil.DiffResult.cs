@@ -88,8 +88,7 @@ namespace AndroidX.RecyclerView.Widget {
 				const string __id = "convertNewPositionToOld.(I)I";
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (newListPosition);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			}
 
 			static Delegate cb_convertOldPositionToNew_I;
@@ -115,8 +114,7 @@ namespace AndroidX.RecyclerView.Widget {
 				const string __id = "convertOldPositionToNew.(I)I";
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (oldListPosition);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			}
 
 			static Delegate cb_dispatchUpdatesTo_Landroidx_recyclerview_widget_ListUpdateCallback_;

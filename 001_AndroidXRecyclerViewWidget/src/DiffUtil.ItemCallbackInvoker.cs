@@ -44,8 +44,7 @@ namespace AndroidX.RecyclerView.Widget {
 					var __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (native_oldItem);
 					__args [1] = new JniArgumentValue (native_newItem);
-					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_oldItem);
 					JNIEnv.DeleteLocalRef (native_newItem);
@@ -69,8 +68,7 @@ namespace AndroidX.RecyclerView.Widget {
 					var __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (native_oldItem);
 					__args [1] = new JniArgumentValue (native_newItem);
-					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_oldItem);
 					JNIEnv.DeleteLocalRef (native_newItem);

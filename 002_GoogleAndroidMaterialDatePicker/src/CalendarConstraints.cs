@@ -29,10 +29,10 @@ namespace Google.Android.Material.DatePicker {
 			{
 				const string __id = "()V";
 
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}
@@ -120,7 +120,7 @@ namespace Google.Android.Material.DatePicker {
 				const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
 				try {
 					var __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (dest == null ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+					__args [0] = new JniArgumentValue (dest == null ? IntPtr.Zero : dest.Handle);
 					__args [1] = new JniArgumentValue ((int) flags);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {

@@ -81,13 +81,13 @@ namespace Google.Android.Material.DatePicker {
 			// A nonzero handle means a Java object already exists for this instance, as when Java
 			// created it and the runtime is building the managed peer. Creating a second Java
 			// object here would detach the peer from the object Java holds.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Creates the Java object for the runtime type of this instance, not for
 			// DayViewDecorator itself, so a managed subclass gets a Java counterpart whose
 			// overridden methods call back into managed code.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// TransferLocalRef hands the new local reference to this wrapper, which then owns it.
 			// The handle has to be set before FinishCreateInstance, because that step runs the
 			// Java constructor on this instance's reference.
@@ -145,7 +145,7 @@ namespace Google.Android.Material.DatePicker {
 			// sent as IntPtr.Zero, which Java receives as null.
 			try {
 				var __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (year);
 				__args [2] = new JniArgumentValue (month);
 				__args [3] = new JniArgumentValue (day);
@@ -205,7 +205,7 @@ namespace Google.Android.Material.DatePicker {
 			// return type change.
 			try {
 				var __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (year);
 				__args [2] = new JniArgumentValue (month);
 				__args [3] = new JniArgumentValue (day);
@@ -253,7 +253,7 @@ namespace Google.Android.Material.DatePicker {
 			// lets the Java side treat that side as having no drawable.
 			try {
 				var __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (year);
 				__args [2] = new JniArgumentValue (month);
 				__args [3] = new JniArgumentValue (day);
@@ -298,7 +298,7 @@ namespace Google.Android.Material.DatePicker {
 			// reference from the call.
 			try {
 				var __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (year);
 				__args [2] = new JniArgumentValue (month);
 				__args [3] = new JniArgumentValue (day);
@@ -342,7 +342,7 @@ namespace Google.Android.Material.DatePicker {
 			// Calls the Java getCompoundDrawableTop with the shared six-argument layout.
 			try {
 				var __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (year);
 				__args [2] = new JniArgumentValue (month);
 				__args [3] = new JniArgumentValue (day);
@@ -395,7 +395,7 @@ namespace Google.Android.Material.DatePicker {
 			var native_originalContentDescription = CharSequence.ToLocalJniHandle (originalContentDescription);
 			try {
 				var __args = stackalloc JniArgumentValue [7];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (year);
 				__args [2] = new JniArgumentValue (month);
 				__args [3] = new JniArgumentValue (day);
@@ -466,7 +466,7 @@ namespace Google.Android.Material.DatePicker {
 			// Calls the Java getTextColor with the same six-argument layout as GetBackgroundColor.
 			try {
 				var __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (year);
 				__args [2] = new JniArgumentValue (month);
 				__args [3] = new JniArgumentValue (day);
@@ -511,7 +511,7 @@ namespace Google.Android.Material.DatePicker {
 			// context's lifetime needs guarding.
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("initialize.(Landroid/content/Context;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (context);
@@ -617,8 +617,7 @@ namespace Google.Android.Material.DatePicker {
 			const string __id = "describeContents.()I";
 			// InvokeAbstractInt32Method always dispatches virtually, so the concrete Java class's
 			// describeContents runs. No arguments are needed, so null is passed for the buffer.
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.os']/interface[@name='Parcelable']"
@@ -632,7 +631,7 @@ namespace Google.Android.Material.DatePicker {
 				var __args = stackalloc JniArgumentValue [2];
 				// A null Parcel is sent as a null handle, and the flags go back to Java as their
 				// raw int.
-				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : dest.Handle);
 				__args [1] = new JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {

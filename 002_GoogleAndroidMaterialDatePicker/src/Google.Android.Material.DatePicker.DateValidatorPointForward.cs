@@ -71,8 +71,7 @@ namespace Google.Android.Material.DatePicker {
 		{
 			const string __id = "describeContents.()I";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			} finally {
 			}
 		}
@@ -118,8 +117,7 @@ namespace Google.Android.Material.DatePicker {
 			try {
 				// Invoked virtually so that a Java subclass override of isValid runs rather than
 				// this class's Java method.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 			}
 		}
@@ -167,7 +165,7 @@ namespace Google.Android.Material.DatePicker {
 				var __args = stackalloc JniArgumentValue [2];
 				// A null parcel is sent to Java as a null reference (IntPtr.Zero) instead of
 				// dereferencing the wrapper; Java decides how to handle it.
-				__args [0] = new JniArgumentValue (dest == null ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [0] = new JniArgumentValue (dest == null ? IntPtr.Zero : dest.Handle);
 				__args [1] = new JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {

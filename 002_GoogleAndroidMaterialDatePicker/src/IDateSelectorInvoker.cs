@@ -316,8 +316,7 @@ namespace Google.Android.Material.DatePicker {
 			// The null-forgiving operator assumes Java never passes a null Context. No check is
 			// made here.
 			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = __this.GetDefaultThemeResId (context);
-			return __ret;
+			return __this.GetDefaultThemeResId (context);
 		}
 #pragma warning restore 0169
 
@@ -329,7 +328,7 @@ namespace Google.Android.Material.DatePicker {
 			JValue* __args = stackalloc JValue [1];
 			// A null context is sent to Java as a null reference rather than being rejected on the
 			// .NET side.
-			__args [0] = new JValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JValue (context == null ? IntPtr.Zero : context.Handle);
 			return JNIEnv.CallIntMethod (Handle, id_getDefaultThemeResId_Landroid_content_Context_, __args);
 		}
 
@@ -361,7 +360,7 @@ namespace Google.Android.Material.DatePicker {
 			if (id_getSelectionContentDescription_Landroid_content_Context_ == IntPtr.Zero)
 				id_getSelectionContentDescription_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getSelectionContentDescription", "(Landroid/content/Context;)Ljava/lang/String;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JValue (context == null ? IntPtr.Zero : context.Handle);
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSelectionContentDescription_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -389,7 +388,7 @@ namespace Google.Android.Material.DatePicker {
 			if (id_getSelectionDisplayString_Landroid_content_Context_ == IntPtr.Zero)
 				id_getSelectionDisplayString_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getSelectionDisplayString", "(Landroid/content/Context;)Ljava/lang/String;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JValue (context == null ? IntPtr.Zero : context.Handle);
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSelectionDisplayString_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -432,11 +431,11 @@ namespace Google.Android.Material.DatePicker {
 			// Arguments are placed in JNI order on a stack buffer. Handles are borrowed from live
 			// managed peers and are not deleted after the call.
 			JValue* __args = stackalloc JValue [5];
-			__args [0] = new JValue (layoutInflater == null ? IntPtr.Zero : ((global::Java.Lang.Object) layoutInflater).Handle);
-			__args [1] = new JValue (textInputLayout == null ? IntPtr.Zero : ((global::Java.Lang.Object) textInputLayout).Handle);
-			__args [2] = new JValue (bundle == null ? IntPtr.Zero : ((global::Java.Lang.Object) bundle).Handle);
-			__args [3] = new JValue (calendarConstraints == null ? IntPtr.Zero : ((global::Java.Lang.Object) calendarConstraints).Handle);
-			__args [4] = new JValue (onSelectionChangedListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) onSelectionChangedListener).Handle);
+			__args [0] = new JValue (layoutInflater == null ? IntPtr.Zero : layoutInflater.Handle);
+			__args [1] = new JValue (textInputLayout == null ? IntPtr.Zero : textInputLayout.Handle);
+			__args [2] = new JValue (bundle == null ? IntPtr.Zero : bundle.Handle);
+			__args [3] = new JValue (calendarConstraints == null ? IntPtr.Zero : calendarConstraints.Handle);
+			__args [4] = new JValue (onSelectionChangedListener == null ? IntPtr.Zero : onSelectionChangedListener.Handle);
 			// The returned View is wrapped and takes over the local reference. If Java returns
 			// null, the result is null.
 			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_onCreateTextInputView_Landroid_view_LayoutInflater_Landroid_view_ViewGroup_Landroid_os_Bundle_Lcom_google_android_material_datepicker_CalendarConstraints_Lcom_google_android_material_datepicker_OnSelectionChangedListener_, __args), JniHandleOwnership.TransferLocalRef);
@@ -498,7 +497,7 @@ namespace Google.Android.Material.DatePicker {
 			if (id_setTextInputFormat_Ljava_text_SimpleDateFormat_ == IntPtr.Zero)
 				id_setTextInputFormat_Ljava_text_SimpleDateFormat_ = JNIEnv.GetMethodID (class_ref, "setTextInputFormat", "(Ljava/text/SimpleDateFormat;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (format == null ? IntPtr.Zero : ((global::Java.Lang.Object) format).Handle);
+			__args [0] = new JValue (format == null ? IntPtr.Zero : format.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_setTextInputFormat_Ljava_text_SimpleDateFormat_, __args);
 		}
 
@@ -516,7 +515,7 @@ namespace Google.Android.Material.DatePicker {
 			var __this = global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.IDateSelector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Parcelable members are reached through IParcelable, because they belong to that
 			// interface rather than to IDateSelector.
-			return ((global::Android.OS.IParcelable) __this).DescribeContents ();
+			return __this.DescribeContents ();
 		}
 #pragma warning restore 0169
 
@@ -544,7 +543,7 @@ namespace Google.Android.Material.DatePicker {
 			// The raw int flags are cast straight to the enum. Unknown bits are kept, not
 			// rejected.
 			var flags = (global::Android.OS.ParcelableWriteFlags) native_flags;
-			((global::Android.OS.IParcelable) __this).WriteToParcel (dest, flags);
+			__this.WriteToParcel (dest, flags);
 		}
 #pragma warning restore 0169
 
@@ -554,7 +553,7 @@ namespace Google.Android.Material.DatePicker {
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
 				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (dest == null ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+			__args [0] = new JValue (dest == null ? IntPtr.Zero : dest.Handle);
 			// The enum goes back across JNI as its underlying int. For example,
 			// ParcelableWriteFlags.None is sent as 0.
 			__args [1] = new JValue ((int) flags);

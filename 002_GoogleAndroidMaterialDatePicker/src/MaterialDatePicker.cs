@@ -270,7 +270,7 @@ namespace Google.Android.Material.DatePicker {
 			const string __id = "onCreate.(Landroid/os/Bundle;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) savedInstanceState).Handle);
+				__args [0] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : savedInstanceState.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (savedInstanceState);
@@ -287,7 +287,7 @@ namespace Google.Android.Material.DatePicker {
 			const string __id = "onCreateDialog.(Landroid/os/Bundle;)Landroid/app/Dialog;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) savedInstanceState).Handle);
+				__args [0] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : savedInstanceState.Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// After the conversion, the wrapper owns the returned local reference.
 				return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -308,9 +308,9 @@ namespace Google.Android.Material.DatePicker {
 				// The array length must equal the number of parameters in the signature, and slots
 				// 0 to 2 are filled in that same order.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((inflater == null) ? IntPtr.Zero : ((global::Java.Lang.Object) inflater).Handle);
-				__args [1] = new JniArgumentValue ((container == null) ? IntPtr.Zero : ((global::Java.Lang.Object) container).Handle);
-				__args [2] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) savedInstanceState).Handle);
+				__args [0] = new JniArgumentValue ((inflater == null) ? IntPtr.Zero : inflater.Handle);
+				__args [1] = new JniArgumentValue ((container == null) ? IntPtr.Zero : container.Handle);
+				__args [2] = new JniArgumentValue ((savedInstanceState == null) ? IntPtr.Zero : savedInstanceState.Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -348,7 +348,7 @@ namespace Google.Android.Material.DatePicker {
 			const string __id = "onSaveInstanceState.(Landroid/os/Bundle;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((outState == null) ? IntPtr.Zero : ((global::Java.Lang.Object) outState).Handle);
+				__args [0] = new JniArgumentValue ((outState == null) ? IntPtr.Zero : outState.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (outState);
@@ -543,7 +543,7 @@ namespace Google.Android.Material.DatePicker {
 				const string __id = "setCalendarConstraints.(Lcom/google/android/material/datepicker/CalendarConstraints;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((calendarConstraints == null) ? IntPtr.Zero : ((global::Java.Lang.Object) calendarConstraints).Handle);
+					__args [0] = new JniArgumentValue ((calendarConstraints == null) ? IntPtr.Zero : calendarConstraints.Handle);
 					// A virtual call on the Java builder, the same dispatch that every builder
 					// setter uses.
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
@@ -562,7 +562,7 @@ namespace Google.Android.Material.DatePicker {
 				const string __id = "setDayViewDecorator.(Lcom/google/android/material/datepicker/DayViewDecorator;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((dayViewDecorator == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dayViewDecorator).Handle);
+					__args [0] = new JniArgumentValue ((dayViewDecorator == null) ? IntPtr.Zero : dayViewDecorator.Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -627,7 +627,7 @@ namespace Google.Android.Material.DatePicker {
 			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetNegativeButtonText (string text)
 			{
 				var jls_text = text == null ? null : new Java.Lang.String (text);
-				var __result = SetNegativeButtonText ((Java.Lang.ICharSequence?) jls_text);
+				var __result = SetNegativeButtonText (jls_text);
 				// Releases the temporary's Java reference right after the call instead of waiting
 				// for the garbage collector.
 				jls_text?.Dispose ();
@@ -671,7 +671,7 @@ namespace Google.Android.Material.DatePicker {
 			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetPositiveButtonText (string text)
 			{
 				var jls_text = text == null ? null : new Java.Lang.String (text);
-				var __result = SetPositiveButtonText ((Java.Lang.ICharSequence?) jls_text);
+				var __result = SetPositiveButtonText (jls_text);
 				jls_text?.Dispose ();
 				return __result;
 			}
@@ -708,7 +708,7 @@ namespace Google.Android.Material.DatePicker {
 				const string __id = "setTextInputFormat.(Ljava/text/SimpleDateFormat;)Lcom/google/android/material/datepicker/MaterialDatePicker$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((format == null) ? IntPtr.Zero : ((global::Java.Lang.Object) format).Handle);
+					__args [0] = new JniArgumentValue ((format == null) ? IntPtr.Zero : format.Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -766,7 +766,7 @@ namespace Google.Android.Material.DatePicker {
 			public unsafe global::Google.Android.Material.DatePicker.MaterialDatePicker.Builder SetTitleText (string text)
 			{
 				var jls_text = text == null ? null : new Java.Lang.String (text);
-				var __result = SetTitleText ((Java.Lang.ICharSequence?) jls_text);
+				var __result = SetTitleText (jls_text);
 				jls_text?.Dispose ();
 				return __result;
 			}

@@ -34,13 +34,13 @@ namespace Google.Android.Material.DatePicker
 			// A subclass constructor chain or an activation path may already have bound a native
 			// peer; creating a second Java object here would orphan the first, so construction
 			// stops.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference native__ = _members.InstanceMethods.StartCreateInstance ("()V", ((global::System.Object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The new object arrives as a local reference; TransferLocalRef hands it to this
 			// wrapper, which replaces it with its own reference, so the caller must not free it.
-			base.SetHandle (native__.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
