@@ -20,13 +20,13 @@ namespace StandIn.JavaSide {
 		const string Selection = "SELECTION_KEY";
 		static readonly string DefaultFormat = "MM/dd/yyyy";
 
-		static object? F (JObject? o, string name) => o!.Fields.TryGetValue (name, out var v) ? v : null;
-		static JObject? J (JObject? o, string name) => (JObject?) F (o, name);
+		static object? FieldValue (JObject? o, string name) => o!.Fields.TryGetValue (name, out var v) ? v : null;
+		static JObject? FieldObject (JObject? o, string name) => (JObject?) FieldValue (o, name);
 		static long? Day (JObject? o) => o is JLong l ? l.Value : null;
 		static string Date (long ms) => new JDateFormat ("MMM d, yyyy").Format (ms);
 		static string Text (int resId) => AndroidOs.GetString (resId);
 
-		static JDateFormat Format (JObject s) => (JDateFormat?) J (s, "format") ?? new JDateFormat (DefaultFormat);
+		static JDateFormat Format (JObject s) => (JDateFormat?) FieldObject (s, "format") ?? new JDateFormat (DefaultFormat);
 
 		/// <summary>Parses a typed date with the selector's format and checks it against the constraints; sets the selector's error where it fails.</summary>
 		static long? Typed (JObject s, string text, JObject? constraints)
@@ -44,7 +44,7 @@ namespace StandIn.JavaSide {
 
 		static bool Valid (JObject? constraints, long day)
 		{
-			var validator = constraints == null ? null : J (constraints, "validator");
+			var validator = constraints == null ? null : FieldObject (constraints, "validator");
 			return validator == null || (bool) Jvm.Call (validator, "isValid.(J)Z", day)!;
 		}
 
@@ -71,19 +71,19 @@ namespace StandIn.JavaSide {
 			Jvm.Define (Pkg + "DateSelector", null, "android/os/Parcelable");
 			// What both selectors do alike: the text input's format and the error it left.
 			JClass DefineSelector (string name) => Jvm.Define (Pkg + name, "java/lang/Object", Pkg + "DateSelector")
-				.Def ("getError.()Ljava/lang/String;", (s, a) => F (s, "error") is string e ? new JString (e) : null)
+				.Def ("getError.()Ljava/lang/String;", (s, a) => FieldValue (s, "error") is string e ? new JString (e) : null)
 				.Def ("setTextInputFormat.(Ljava/text/SimpleDateFormat;)V", (s, a) => s!.Fields ["format"] = a [0]);
 			var single = DefineSelector ("SingleDateSelector");
-			single.Def ("getSelection.()Ljava/lang/Object;", (s, a) => J (s, "day"))
+			single.Def ("getSelection.()Ljava/lang/Object;", (s, a) => FieldObject (s, "day"))
 				.Def ("setSelection.(Ljava/lang/Object;)V", (s, a) => s!.Fields ["day"] = a [0] as JLong)
 				.Def ("select.(J)V", (s, a) => s!.Fields ["day"] = new JLong ((long) a [0]!))
-				.Def ("isSelectionComplete.()Z", (s, a) => J (s, "day") != null)
-				.Def ("getSelectedDays.()Ljava/util/Collection;", (s, a) => new JList (new [] { J (s, "day") }.Where (d => d != null)))
+				.Def ("isSelectionComplete.()Z", (s, a) => FieldObject (s, "day") != null)
+				.Def ("getSelectedDays.()Ljava/util/Collection;", (s, a) => new JList (new [] { FieldObject (s, "day") }.Where (d => d != null)))
 				.Def ("getSelectedRanges.()Ljava/util/Collection;", (s, a) => new JList ())
 				.Def ("getSelectionDisplayString.(Landroid/content/Context;)Ljava/lang/String;", (s, a) =>
-					new JString (Day (J (s, "day")) is long d ? Date (d) : Text (SelectedDate)))
+					new JString (Day (FieldObject (s, "day")) is long d ? Date (d) : Text (SelectedDate)))
 				.Def ("getSelectionContentDescription.(Landroid/content/Context;)Ljava/lang/String;", (s, a) =>
-					new JString (Text (SelectedDate) + ": " + (Day (J (s, "day")) is long d ? Date (d) : "none")))
+					new JString (Text (SelectedDate) + ": " + (Day (FieldObject (s, "day")) is long d ? Date (d) : "none")))
 				.Def ("getDefaultTitleResId.()I", (s, a) => SelectDate)
 				.Def ("getDefaultThemeResId.(Landroid/content/Context;)I", (s, a) => CalendarTheme)
 				.Def ("onCreateTextInputView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;Lcom/google/android/material/datepicker/CalendarConstraints;Lcom/google/android/material/datepicker/OnSelectionChangedListener;)Landroid/view/View;", (s, a) => {
@@ -92,16 +92,16 @@ namespace StandIn.JavaSide {
 						s.Fields ["day"] = Typed (s, text, (JObject?) a [3]) is long d ? new JLong (d) : null;
 						Changed (s, (JObject?) a [4]);
 					});
-					if (Day (J (s, "day")) is long day)
+					if (Day (FieldObject (s, "day")) is long day)
 						field.Text = Format (s).Format (day);
 					return root;
 				})
 				.Def ("describeContents.()I", (s, a) => 0)
-				.Def ("writeToParcel.(Landroid/os/Parcel;I)V", (s, a) => { ((JParcel) a [0]!).Write (Day (J (s, "day"))); return null; });
+				.Def ("writeToParcel.(Landroid/os/Parcel;I)V", (s, a) => { ((JParcel) a [0]!).Write (Day (FieldObject (s, "day"))); return null; });
 
-			JObject? Range (JObject? s) => J (s, "start") == null && J (s, "end") == null ? null : new JPair (J (s, "start"), J (s, "end"));
+			JObject? Range (JObject? s) => FieldObject (s, "start") == null && FieldObject (s, "end") == null ? null : new JPair (FieldObject (s, "start"), FieldObject (s, "end"));
 			var range = DefineSelector ("RangeDateSelector");
-			range.Def ("getSelection.()Ljava/lang/Object;", (s, a) => new JPair (J (s, "start"), J (s, "end")))
+			range.Def ("getSelection.()Ljava/lang/Object;", (s, a) => new JPair (FieldObject (s, "start"), FieldObject (s, "end")))
 				.Def ("setSelection.(Ljava/lang/Object;)V", (s, a) => {
 					var p = (JPair?) a [0];
 					s!.Fields ["start"] = p?.First;
@@ -110,7 +110,7 @@ namespace StandIn.JavaSide {
 				})
 				.Def ("select.(J)V", (s, a) => {
 					long day = (long) a [0]!;
-					if (Day (J (s, "start")) is long start && J (s, "end") == null && day >= start)
+					if (Day (FieldObject (s, "start")) is long start && FieldObject (s, "end") == null && day >= start)
 						s!.Fields ["end"] = new JLong (day);
 					else {
 						s!.Fields ["start"] = new JLong (day);
@@ -118,11 +118,11 @@ namespace StandIn.JavaSide {
 					}
 					return null;
 				})
-				.Def ("isSelectionComplete.()Z", (s, a) => J (s, "start") != null && J (s, "end") != null)
-				.Def ("getSelectedDays.()Ljava/util/Collection;", (s, a) => new JList (new [] { J (s, "start"), J (s, "end") }.Where (d => d != null)))
+				.Def ("isSelectionComplete.()Z", (s, a) => FieldObject (s, "start") != null && FieldObject (s, "end") != null)
+				.Def ("getSelectedDays.()Ljava/util/Collection;", (s, a) => new JList (new [] { FieldObject (s, "start"), FieldObject (s, "end") }.Where (d => d != null)))
 				.Def ("getSelectedRanges.()Ljava/util/Collection;", (s, a) => new JList (new [] { Range (s) }.Where (r => r != null)))
 				.Def ("getSelectionDisplayString.(Landroid/content/Context;)Ljava/lang/String;", (s, a) => new JString (Range (s) == null ? Text (SelectedRange)
-					: (Day (J (s, "start")) is long b ? Date (b) : Text (StartDate)) + " – " + (Day (J (s, "end")) is long e ? Date (e) : Text (EndDate))))
+					: (Day (FieldObject (s, "start")) is long b ? Date (b) : Text (StartDate)) + " – " + (Day (FieldObject (s, "end")) is long e ? Date (e) : Text (EndDate))))
 				.Def ("getSelectionContentDescription.(Landroid/content/Context;)Ljava/lang/String;", (s, a) =>
 					new JString (Text (SelectedRange) + ": " + Lang.Text ((JObject?) Jvm.Call (s, "getSelectionDisplayString.(Landroid/content/Context;)Ljava/lang/String;", a [0]))))
 				.Def ("getDefaultTitleResId.()I", (s, a) => SelectDates)
@@ -130,7 +130,7 @@ namespace StandIn.JavaSide {
 				.Def ("onCreateTextInputView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;Lcom/google/android/material/datepicker/CalendarConstraints;Lcom/google/android/material/datepicker/OnSelectionChangedListener;)Landroid/view/View;", (s, a) => {
 					var root = new JViewGroup ();
 					JEditText? start = null, end = null;
-					void Typed2 (string _)
+					void RangeTyped (string _)
 					{
 						var b = Typed (s!, start!.Text, (JObject?) a [3]);
 						var e = b == null ? null : Typed (s!, end!.Text, (JObject?) a [3]);
@@ -142,18 +142,18 @@ namespace StandIn.JavaSide {
 						s.Fields ["end"] = e is long y ? new JLong (y) : null;
 						Changed (s, (JObject?) a [4]);
 					}
-					start = Field (root, Text (StartDate), Typed2);
-					end = Field (root, Text (EndDate), Typed2);
-					if (Day (J (s, "start")) is long from)
+					start = Field (root, Text (StartDate), RangeTyped);
+					end = Field (root, Text (EndDate), RangeTyped);
+					if (Day (FieldObject (s, "start")) is long from)
 						start.Text = Format (s!).Format (from);
-					if (Day (J (s, "end")) is long to)
+					if (Day (FieldObject (s, "end")) is long to)
 						end.Text = Format (s!).Format (to);
 					return root;
 				})
 				.Def ("describeContents.()I", (s, a) => 0)
 				.Def ("writeToParcel.(Landroid/os/Parcel;I)V", (s, a) => {
-					((JParcel) a [0]!).Write (Day (J (s, "start")));
-					((JParcel) a [0]!).Write (Day (J (s, "end")));
+					((JParcel) a [0]!).Write (Day (FieldObject (s, "start")));
+					((JParcel) a [0]!).Write (Day (FieldObject (s, "end")));
 					return null;
 				});
 		}
@@ -169,7 +169,7 @@ namespace StandIn.JavaSide {
 				})
 				.Def ("build.()Lcom/google/android/material/datepicker/CalendarConstraints;", (s, a) => {
 					var c = new JObject (Jvm.FindClass (Pkg + "CalendarConstraints"));
-					c.Fields ["validator"] = J (s, "validator");
+					c.Fields ["validator"] = FieldObject (s, "validator");
 					return c;
 				});
 
@@ -182,11 +182,11 @@ namespace StandIn.JavaSide {
 			}
 			forward.Def ("from.(J)Lcom/google/android/material/datepicker/DateValidatorPointForward;", (s, a) => From ((long) a [0]!))
 				.Def ("now.()Lcom/google/android/material/datepicker/DateValidatorPointForward;", (s, a) => From (Today ()))
-				.Def ("isValid.(J)Z", (s, a) => (long) a [0]! >= (long) F (s, "point")!)
+				.Def ("isValid.(J)Z", (s, a) => (long) a [0]! >= (long) FieldValue (s, "point")!)
 				.Def ("describeContents.()I", (s, a) => 0)
-				.Def ("writeToParcel.(Landroid/os/Parcel;I)V", (s, a) => { ((JParcel) a [0]!).Write ((long) F (s, "point")!); return null; })
-				.Def ("equals.(Ljava/lang/Object;)Z", (s, a) => a [0] is JObject o && o.Class == forward && (long) F (o, "point")! == (long) F (s, "point")!)
-				.Def ("hashCode.()I", (s, a) => F (s, "point")!.GetHashCode ());
+				.Def ("writeToParcel.(Landroid/os/Parcel;I)V", (s, a) => { ((JParcel) a [0]!).Write ((long) FieldValue (s, "point")!); return null; })
+				.Def ("equals.(Ljava/lang/Object;)Z", (s, a) => a [0] is JObject o && o.Class == forward && (long) FieldValue (o, "point")! == (long) FieldValue (s, "point")!)
+				.Def ("hashCode.()I", (s, a) => FieldValue (s, "point")!.GetHashCode ());
 			forward.StaticFields ["CREATOR"] = new JObject (Jvm.Define (Pkg + "DateValidatorPointForward$1", "java/lang/Object", "android/os/Parcelable$Creator")
 				.Def ("createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", (s, a) => From (((JParcel) a [0]!).Read () is long l ? l : 0L)));
 		}
@@ -201,8 +201,8 @@ namespace StandIn.JavaSide {
 				.Def ("onIncompleteSelectionChanged.()V", (s, a) => null);
 			// What the picker hands to its selector's text input: it keeps the header and the confirm button up to date.
 			Jvm.Define (Pkg + "MaterialDatePicker$SelectionListener", Pkg + "OnSelectionChangedListener")
-				.Def ("onSelectionChanged.(Ljava/lang/Object;)V", (s, a) => { Refresh (J (s, "picker")!); return null; })
-				.Def ("onIncompleteSelectionChanged.()V", (s, a) => { Refresh (J (s, "picker")!); return null; });
+				.Def ("onSelectionChanged.(Ljava/lang/Object;)V", (s, a) => { Refresh (FieldObject (s, "picker")!); return null; })
+				.Def ("onIncompleteSelectionChanged.()V", (s, a) => { Refresh (FieldObject (s, "picker")!); return null; });
 			var decorator = Jvm.Define (Pkg + "DayViewDecorator", "java/lang/Object", "android/os/Parcelable");
 			decorator.Def ("initialize.(Landroid/content/Context;)V", (s, a) => null)
 				.Def ("getContentDescription.(Landroid/content/Context;IIIZZLjava/lang/CharSequence;)Ljava/lang/CharSequence;", (s, a) => a [6]);
@@ -217,13 +217,13 @@ namespace StandIn.JavaSide {
 
 		// The picker
 
-		static JObject Selector (JObject picker) => J (picker, "selector") ?? throw Jvm.Throw ("java.lang.NullPointerException", "the picker has no DateSelector");
+		static JObject Selector (JObject picker) => FieldObject (picker, "selector") ?? throw Jvm.Throw ("java.lang.NullPointerException", "the picker has no DateSelector");
 		static bool Complete (JObject picker) => (bool) Jvm.Call (Selector (picker), "isSelectionComplete.()Z")!;
-		static JObject Context (JObject picker) => J (picker, "context") ?? AndroidOs.ApplicationContext;
+		static JObject Context (JObject picker) => FieldObject (picker, "context") ?? AndroidOs.ApplicationContext;
 
 		static string Title (JObject picker) =>
-			J (picker, "titleText") is JObject text ? Lang.Text (text)!
-				: Text (F (picker, "titleResId") is int id && id != 0 ? id : (int) Jvm.Call (Selector (picker), "getDefaultTitleResId.()I")!);
+			FieldObject (picker, "titleText") is JObject text ? Lang.Text (text)!
+				: Text (FieldValue (picker, "titleResId") is int id && id != 0 ? id : (int) Jvm.Call (Selector (picker), "getDefaultTitleResId.()I")!);
 
 		static string Header (JObject picker)
 		{
@@ -234,27 +234,27 @@ namespace StandIn.JavaSide {
 		}
 
 		static string ButtonText (JObject picker, string name, int fallback) =>
-			J (picker, name + "Text") is JObject text ? Lang.Text (text)! : Text (F (picker, name + "ResId") is int id && id != 0 ? id : fallback);
+			FieldObject (picker, name + "Text") is JObject text ? Lang.Text (text)! : Text (FieldValue (picker, name + "ResId") is int id && id != 0 ? id : fallback);
 
 		/// <summary>After a change of selection: the header shows it, and confirming is possible once it is complete.</summary>
 		static void Refresh (JObject picker)
 		{
-			if (J (picker, "header") is JView header)
+			if (FieldObject (picker, "header") is JView header)
 				header.Description = Header (picker);
-			if (J (picker, "confirm") is JView confirm)
+			if (FieldObject (picker, "confirm") is JView confirm)
 				confirm.Enabled = Complete (picker);
 		}
 
 		static List<JObject?> Listeners (JObject? picker, string name)
 		{
-			if (F (picker, name) is not List<JObject?> list)
+			if (FieldValue (picker, name) is not List<JObject?> list)
 				picker!.Fields [name] = list = new List<JObject?> ();
 			return list;
 		}
 
 		static void Close (JObject picker)
 		{
-			if (J (picker, "dialog") is JDialog dialog)
+			if (FieldObject (picker, "dialog") is JDialog dialog)
 				dialog.Dismiss ();
 		}
 
@@ -268,13 +268,13 @@ namespace StandIn.JavaSide {
 			var context = Context (picker);
 			var days = ((JList) Jvm.Call (selector, "getSelectedDays.()Ljava/util/Collection;")!).Items.Select (Day).OfType<long> ().ToList ();
 			var first = DateTimeOffset.FromUnixTimeMilliseconds (days.Count > 0 ? days [0] : Today ()).UtcDateTime;
-			var decorator = J (picker, "decorator");
+			var decorator = FieldObject (picker, "decorator");
 			if (decorator != null)
 				Jvm.Call (decorator, "initialize.(Landroid/content/Context;)V", context);
 			var grid = new JViewGroup ();
 			for (int d = 1; d <= DateTime.DaysInMonth (first.Year, first.Month); d++) {
 				var day = new DateTimeOffset (first.Year, first.Month, d, 0, 0, 0, TimeSpan.Zero).ToUnixTimeMilliseconds ();
-				bool valid = Valid (J (picker, "constraints"), day), selected = days.Contains (day);
+				bool valid = Valid (FieldObject (picker, "constraints"), day), selected = days.Contains (day);
 				// The month goes to the decorator as java.util.Calendar counts it, from 0.
 				object? [] args = { context, first.Year, first.Month - 1, d, valid, selected };
 				var view = new JView { Tag = new JLong (day), Enabled = valid, Description = Date (day) };
@@ -304,11 +304,11 @@ namespace StandIn.JavaSide {
 			var header = new JView { Description = Header (picker) };
 			picker.Fields ["header"] = header;
 			root.Children.Add (header);
-			if (F (picker, "inputMode") is InputModeText) {
+			if (FieldValue (picker, "inputMode") is InputModeText) {
 				var listener = Jvm.NewObject (Jvm.FindClass (Pkg + "MaterialDatePicker$SelectionListener"), "()V");
 				listener.Fields ["picker"] = picker;
 				var input = (JView?) Jvm.Call (Selector (picker), "onCreateTextInputView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;Lcom/google/android/material/datepicker/CalendarConstraints;Lcom/google/android/material/datepicker/OnSelectionChangedListener;)Landroid/view/View;",
-					a [0], root, a [2], J (picker, "constraints"), listener);
+					a [0], root, a [2], FieldObject (picker, "constraints"), listener);
 				if (input != null)
 					root.Children.Add (input);
 			} else
@@ -349,7 +349,7 @@ namespace StandIn.JavaSide {
 			var fragment = Jvm.FindClass ("androidx/fragment/app/DialogFragment");
 			picker.Def ("getSelection.()Ljava/lang/Object;", (s, a) => Jvm.Call (Selector (s!), "getSelection.()Ljava/lang/Object;"))
 				.Def ("getHeaderText.()Ljava/lang/String;", (s, a) => new JString (Header (s!)))
-				.Def ("getInputMode.()I", (s, a) => F (s, "inputMode") is int mode ? mode : InputModeCalendar)
+				.Def ("getInputMode.()I", (s, a) => FieldValue (s, "inputMode") is int mode ? mode : InputModeCalendar)
 				.Def ("onCreate.(Landroid/os/Bundle;)V", (s, a) => {
 					if (a [0] is JBundle saved && saved.Values.TryGetValue (Selection, out var selection))
 						Jvm.Call (Selector (s!), "setSelection.(Ljava/lang/Object;)V", selection);
@@ -361,7 +361,7 @@ namespace StandIn.JavaSide {
 				})
 				.Def ("onCreateDialog.(Landroid/os/Bundle;)Landroid/app/Dialog;", (s, a) => {
 					var dialog = (JObject) Jvm.CallNonvirtual (fragment, s!, "onCreateDialog.(Landroid/os/Bundle;)Landroid/app/Dialog;", a)!;
-					var theme = F (s, "theme") is int t && t != 0 ? t : (int) Jvm.Call (Selector (s!), "getDefaultThemeResId.(Landroid/content/Context;)I", Context (s!))!;
+					var theme = FieldValue (s, "theme") is int t && t != 0 ? t : (int) Jvm.Call (Selector (s!), "getDefaultThemeResId.(Landroid/content/Context;)I", Context (s!))!;
 					dialog.Fields ["theme"] = theme;
 					return s!.Fields ["dialog"] = dialog;
 				})
@@ -417,9 +417,9 @@ namespace StandIn.JavaSide {
 				foreach (var f in s!.Fields)
 					p.Fields [f.Key] = f.Value;
 				var selector = Selector (p);
-				if (J (s, "selection") is JObject selection)
+				if (FieldObject (s, "selection") is JObject selection)
 					Jvm.Call (selector, "setSelection.(Ljava/lang/Object;)V", selection);
-				if (J (s, "format") is JObject format)
+				if (FieldObject (s, "format") is JObject format)
 					Jvm.Call (selector, "setTextInputFormat.(Ljava/text/SimpleDateFormat;)V", format);
 				return p;
 			});
