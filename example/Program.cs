@@ -1,4 +1,4 @@
-// Runs every job of the two bindings, as an app would call them, and prints what came back.
+// Calls everything the two bindings offer, as an app would, and prints what came back.
 using System;
 using System.Collections.Generic;
 using System.Linq;
