@@ -59,9 +59,10 @@ namespace StandIn.JavaSide {
 				Jvm.Call (listener, "onIncompleteSelectionChanged.()V");
 		}
 
-		static JEditText Field (JViewGroup root, string hint, Action<string> typed)
+		/// <summary>A text field for one of the selector's days, showing the day already set there.</summary>
+		static JEditText Field (JViewGroup root, JObject s, string dayField, string hint, Action<string> typed)
 		{
-			var field = new JEditText { Description = hint, TextChanged = typed };
+			var field = new JEditText { Description = hint, TextChanged = typed, Text = Day (FieldObject (s, dayField)) is long day ? Format (s).Format (day) : "" };
 			root.Children.Add (field);
 			return field;
 		}
@@ -88,12 +89,10 @@ namespace StandIn.JavaSide {
 				.Def ("getDefaultThemeResId.(Landroid/content/Context;)I", (s, a) => CalendarTheme)
 				.Def ("onCreateTextInputView.(Landroid/view/LayoutInflater;Landroid/view/ViewGroup;Landroid/os/Bundle;Lcom/google/android/material/datepicker/CalendarConstraints;Lcom/google/android/material/datepicker/OnSelectionChangedListener;)Landroid/view/View;", (s, a) => {
 					var root = new JViewGroup ();
-					var field = Field (root, Format (s!).Pattern, text => {
+					Field (root, s!, "day", Format (s!).Pattern, text => {
 						s.Fields ["day"] = Typed (s, text, (JObject?) a [3]) is long d ? new JLong (d) : null;
 						Changed (s, (JObject?) a [4]);
 					});
-					if (Day (FieldObject (s, "day")) is long day)
-						field.Text = Format (s).Format (day);
 					return root;
 				})
 				.Def ("describeContents.()I", (s, a) => 0)
@@ -142,12 +141,8 @@ namespace StandIn.JavaSide {
 						s.Fields ["end"] = e is long y ? new JLong (y) : null;
 						Changed (s, (JObject?) a [4]);
 					}
-					start = Field (root, Text (StartDate), RangeTyped);
-					end = Field (root, Text (EndDate), RangeTyped);
-					if (Day (FieldObject (s, "start")) is long from)
-						start.Text = Format (s!).Format (from);
-					if (Day (FieldObject (s, "end")) is long to)
-						end.Text = Format (s!).Format (to);
+					start = Field (root, s!, "start", Text (StartDate), RangeTyped);
+					end = Field (root, s!, "end", Text (EndDate), RangeTyped);
 					return root;
 				})
 				.Def ("describeContents.()I", (s, a) => 0)
